@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public partial class SimpleXMover : MonoBehaviour {
+
+	void Start () {
+		Rigidbody r = GetComponent<Rigidbody> ();
+		// Velocity is set once here; afterwards only the physics engine changes it.
+		r.velocity = Vector3.right * speed;
+	}
+	
+	void Update () {
+	
+	}
+}
