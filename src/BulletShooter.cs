@@ -1,6 +1,10 @@
 using UnityEngine;
 
 public partial class BulletShooter : MonoBehaviour {
+	public GameObject bullet;
+	public Vector3 positionOffset;
+	public float fireTime;
+	float _timeToFire;
 
 	void Start () {
 		_timeToFire = 0.0f;

@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class DieOnPosition : MonoBehaviour {
+	public bool greaterThan;
+	public float xPosition;
 
 	public DieOnPosition () {
 		greaterThan = true;

@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class EnemySpawner : MonoBehaviour {
+	public GameObject enemy;
+	public float spawnTime, spawnX, spawnYMin, spawnYMax;
+	float _timeToSpawn;
 
 	void Start () {
 		_timeToSpawn = 0.0f;

@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class PlayerMovement : MonoBehaviour {
+	public float speed, xMin, xMax, yMin, yMax;
+	Vector3 _targetPos;
 
 	void Start () {
 		_targetPos = Vector3.zero;

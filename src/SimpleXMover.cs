@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class SimpleXMover : MonoBehaviour {
+	public float speed;
 
 	void Start () {
 		Rigidbody r = GetComponent<Rigidbody> ();
